@@ -100,7 +100,7 @@ public class PanelLogic : MonoBehaviour {
 
 	IEnumerator WaitOut()
 	{
-		yield return new WaitForSeconds(waitBeforeShow);
+		yield return new WaitForSeconds(waitBeforeHide);
 		StartTransitionOut();
 	}
 
