@@ -53,12 +53,12 @@ namespace UnityEngine
 
 	public struct Color
 	{
-		public float r;
-		public float g;
-		public float b;
-		public float a;
+		private readonly float r;
+		private readonly float g;
+		private readonly float b;
+		private readonly float a;
 
-		public Color(float r, float g, float b, float a)
+		private Color(float r, float g, float b, float a)
 		{
 			this.r = r;
 			this.g = g;
