@@ -108,22 +108,24 @@ public class GameScene
 		Engine.RunFrame(FrameTime);
 	}
 
-	public void Wait(float seconds)
+	private void Frames(float seconds, bool pressed)
 	{
 		for (int i = 0; i < Math.Round(seconds / FrameTime); i++)
 		{
-			Frame(false);
+			Frame(pressed);
 		}
+	}
+
+	public void Wait(float seconds)
+	{
+		Frames(seconds, false);
 	}
 
 	// The left button held at a screen pixel, then let go in one more frame.
 	public void Hold(float x, float y, float seconds)
 	{
 		mouse = new Vector3(x, y);
-		for (int i = 0; i < Math.Round(seconds / FrameTime); i++)
-		{
-			Frame(true);
-		}
+		Frames(seconds, true);
 		Frame(false);
 	}
 
