@@ -156,8 +156,8 @@ public class MeshDeformClick : MonoBehaviour {
 		int limit = xSize/2;
 		
 		if(x > limit){
-			mirrorIdx = (y * (xSize + 1)) + limit -  + (x - limit);
-		} else if (x < limit){
+			mirrorIdx = (y * (xSize + 1)) + (xSize - x);
+		} else if (x < xSize - limit){
 			mirrorIdx = (y * (xSize + 1)) + (xSize - x);
 		}
 		

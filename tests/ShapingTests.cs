@@ -46,6 +46,43 @@ public class ShapingTests
 		}
 	}
 
+	// A 9 by 8 grid has no middle column: its halves meet between columns 4 and 5 at world x = 0.
+	// Pixel 90 is at world y = -3.5, so the first row moves; pixel 180 is at world y = -2, so the
+	// row above moves up and down too.
+	[Theory]
+	[InlineData(500, 90)]
+	[InlineData(300, 180)]
+	public void HoldOnAnOddGridKeepsItsHalvesMirrored(float pixelX, float pixelY)
+	{
+		Camera camera = new GameObject("Main Camera").AddComponent<Camera>();
+		camera.transform.position = new Vector3(0, 0, -10);
+		camera.pixelWidth = 800;
+		camera.pixelHeight = 600;
+		GameObject clay = new GameObject("Clay");
+		clay.SetActive(false);
+		ClayMesh grid = clay.AddComponent<ClayMesh>();
+		grid.xSize = 9;
+		grid.ySize = 8;
+		clay.transform.position = new Vector3(-4.5f, -4, 0);
+		MeshDeformClick deform = clay.AddComponent<MeshDeformClick>();
+		clay.SetActive(true);
+
+		Input.SetMouse(new Vector3(pixelX, pixelY), true);
+		for (int frame = 0; frame < 25; frame++)
+		{
+			Engine.RunFrame(GameScene.FrameTime);
+		}
+
+		Vector3[] after = deform.displacedVertices;
+		Assert.Contains(after, vertex => vertex.x % 1 != 0);
+		for (int i = 0; i < after.Length; i++)
+		{
+			Vector3 mirror = after[i / 10 * 10 + 9 - i % 10];
+			Assert.Equal(9, after[i].x + mirror.x, 4);
+			Assert.Equal(after[i].y, mirror.y, 4);
+		}
+	}
+
 	[Fact]
 	public void RestoreFlattensTheGridAndHidesItForAFifthOfASecond()
 	{
