@@ -69,7 +69,7 @@ public class GameManager : MonoBehaviour {
 		{
 			// This index picks both the stored vertex list and the sprite, so imageArray must keep
 			// the same order as meshList.
-			currentMesh = Mathf.FloorToInt(Random.Range(0, meshes.meshList.Count));
+			currentMesh = Random.Range(0, meshes.meshList.Count);
 
 			sampleImage.sprite = imageArray[currentMesh];
 			Debug.Log("Make object: " + currentMesh);

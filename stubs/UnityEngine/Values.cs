@@ -88,11 +88,6 @@ namespace UnityEngine
 		{
 			return (float)Math.Pow(f, p);
 		}
-
-		public static int FloorToInt(float f)
-		{
-			return (int)Math.Floor(f);
-		}
 	}
 
 	public static class Random
