@@ -70,8 +70,6 @@ public class MeshDeformClick : MonoBehaviour {
 		direction.z = 0;
 		direction.y = 0;
 
-		float drawForce = force;
-
 		/////////////Direction: /////////////
 		/////////Right: 1 - Left: -1/////////
 
@@ -126,7 +124,7 @@ public class MeshDeformClick : MonoBehaviour {
 				}
 			}
 
-			displacedVertices[i] += direction * drawForce * Time.deltaTime;
+			displacedVertices[i] += direction * force * Time.deltaTime;
 
 			// Get the mirror vertex
 			int mirrorIndex = MirrorVertex(i);
@@ -135,7 +133,7 @@ public class MeshDeformClick : MonoBehaviour {
 			mirrorDir.y = direction.y;
 			mirrorDir.z = direction.z;
 
-			displacedVertices[mirrorIndex] += mirrorDir * drawForce * Time.deltaTime;
+			displacedVertices[mirrorIndex] += mirrorDir * force * Time.deltaTime;
 		}
 	
 
